@@ -132,6 +132,7 @@ namespace PN_Verification_GUI_v1._0
             this.comboBox_COM_PORT.Size = new System.Drawing.Size(91, 21);
             this.comboBox_COM_PORT.TabIndex = 5;
             this.comboBox_COM_PORT.TextChanged += new System.EventHandler(this.comboBox_COM_PORT_TextChanged);
+            this.comboBox_COM_PORT.SelectedIndexChanged += new System.EventHandler(this.comboBox_COM_PORT_TextChanged);
             // 
             // COM_PORT
             // 
