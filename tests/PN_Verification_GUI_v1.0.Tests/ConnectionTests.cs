@@ -17,8 +17,7 @@ namespace PN_Verification_GUI_v1._0.Tests
                 Assert.True(Find<Button>(form, "button_send_config").Enabled);
                 Assert.True(Find<Button>(form, "btn_Motor_Start").Enabled);
                 Assert.False(Find<Button>(form, "btn_Motor_Stop").Enabled);
-                string[] names = { "numericUpDown_DutyCycle", "numericUpDown_PWMfrequency", "numericUpDown_CurrentAverageSetMax",
-                    "numericUpDown_VDS_Value_high_side", "numericUpDown_VDS_Value_low_side" };
+                string[] names = SettingBoxes;
                 decimal[] values = { 10, 20, 30, 120, 120 };
                 for (int i = 0; i < names.Length; i++)
                 {

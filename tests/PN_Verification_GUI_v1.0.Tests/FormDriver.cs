@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using PN_Verification_GUI_v1._0;
 using Xunit;
 
 // GlobalVariables is static and the board on COM1 keeps its settings, so the tests run one at a time.
@@ -14,6 +13,10 @@ namespace PN_Verification_GUI_v1._0.Tests
     // Drives Form1 through its controls, the way a user does.
     static class FormDriver
     {
+        // Duty, frequency, maximum current, VDS high and low side.
+        public static readonly string[] SettingBoxes = { "numericUpDown_DutyCycle", "numericUpDown_PWMfrequency",
+            "numericUpDown_CurrentAverageSetMax", "numericUpDown_VDS_Value_high_side", "numericUpDown_VDS_Value_low_side" };
+
         public static Form1 Start()
         {
             Form1 form = new Form1();
@@ -62,8 +65,7 @@ namespace PN_Verification_GUI_v1._0.Tests
         // Types the values in, clicks Accept and waits for the board's answer.
         public static void Accept(Form form, int duty, int frequency, int current, int vdsHigh, int vdsLow)
         {
-            string[] names = { "numericUpDown_DutyCycle", "numericUpDown_PWMfrequency", "numericUpDown_CurrentAverageSetMax",
-                "numericUpDown_VDS_Value_high_side", "numericUpDown_VDS_Value_low_side" };
+            string[] names = SettingBoxes;
             int[] values = { duty, frequency, current, vdsHigh, vdsLow };
             for (int i = 0; i < names.Length; i++)
             {
