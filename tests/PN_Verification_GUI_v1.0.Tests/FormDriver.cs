@@ -56,9 +56,14 @@ namespace PN_Verification_GUI_v1._0.Tests
         public static Form1 Connect()
         {
             Form1 form = Start();
+            Label state = Find<Label>(form, "label_ConnectionState");
+            // The chip type arrives on the port's thread; the label may change on the UI thread only.
+            bool offThread = false;
+            state.TextChanged += (sender, e) => offThread |= state.InvokeRequired;
             Find<Button>(form, "bt_Con_TLE").PerformClick();
-            Assert.True(WaitFor(() => Find<Label>(form, "label_ConnectionState").Text == "Connected."
+            Assert.True(WaitFor(() => state.Text == "Connected."
                 && (Find<Button>(form, "btn_Motor_Start").Enabled || Find<Button>(form, "btn_Motor_Stop").Enabled), 2000));
+            Assert.False(offThread);
             return form;
         }
 

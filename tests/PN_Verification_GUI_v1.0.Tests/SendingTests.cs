@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static PN_Verification_GUI_v1._0.Tests.FormDriver;
@@ -75,6 +76,20 @@ namespace PN_Verification_GUI_v1._0.Tests
                 Assert.True(WaitFor(() => start.Enabled, 1000));
                 Click(form, "checkBox_OverCurrentProtection");
                 Assert.True(WaitFor(() => !overCurrent.Checked, 1000));
+
+                // The board stops the motor by itself; a soft start click must not start it again.
+                start.PerformClick();
+                Assert.True(WaitFor(() => !start.Enabled, 1000));
+                byte[] board = (byte[])typeof(Form1).Assembly.GetType("System.IO.Ports.SerialPort")
+                    .GetField("settings", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                lock (board) board[6] = 0xC2;
+                Assert.True(WaitFor(() => Find<TextBox>(form, "textBox_CurrentAverageActual").Text == "0,00", 1000));
+                CheckBox softStart = Find<CheckBox>(form, "checkBox_PWM_soft_start");
+                Click(form, "checkBox_PWM_soft_start");
+                Assert.True(WaitFor(() => softStart.Checked, 1000));
+                Assert.Equal(0xC2, board[6]);
+                Click(form, "checkBox_PWM_soft_start");
+                Assert.True(WaitFor(() => !softStart.Checked, 1000));
                 Accept(form, 10, 20, 30, 120, 120);
                 form.Close();
             }

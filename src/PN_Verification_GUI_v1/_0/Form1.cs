@@ -404,7 +404,7 @@ namespace PN_Verification_GUI_v1._0
                 {
                     GlobalVariables.chip_name = s;
                     GlobalVariables.connected = true;
-                    label_ConnectionState.Text = "Connected.";
+                    this.BeginInvoke(new MethodInvoker(delegate { label_ConnectionState.Text = "Connected."; }));
                 }
                 update_all();
             }
@@ -1105,6 +1105,7 @@ namespace PN_Verification_GUI_v1._0
 
         private void checkBox_PWM_soft_start_Click(object sender, EventArgs e)
         {
+            GlobalVariables.motor_on_off_set_control = GlobalVariables.motor_on_off_actual_control;
             // AutoCheck is off for these check boxes, so a click does not change Checked. It flips
             // bit 0x10 in the last reported protection status and sends that. The box follows only
             // when the board reports the new status in a 0xC2 packet.
