@@ -70,7 +70,7 @@ namespace PN_Verification_GUI_v1._0
             this.chip_tag = new System.Windows.Forms.RadioButton();
             this.bt_Con_TLE = new System.Windows.Forms.Button();
             this.groupBox_CurrentMonitor = new System.Windows.Forms.GroupBox();
-            this._CurrentMonitor = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel_CurrentMonitor = new System.Windows.Forms.TableLayoutPanel();
             this.label_ShuntAverage = new System.Windows.Forms.Label();
             this.groupBox_IsVoltage = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel_IsVoltage = new System.Windows.Forms.TableLayoutPanel();
@@ -107,7 +107,7 @@ namespace PN_Verification_GUI_v1._0
             this.groupBox_Serialport.SuspendLayout();
             this.tableLayoutPanel_SerialInterface.SuspendLayout();
             this.groupBox_CurrentMonitor.SuspendLayout();
-            this._CurrentMonitor.SuspendLayout();
+            this.tableLayoutPanel_CurrentMonitor.SuspendLayout();
             this.groupBox_IsVoltage.SuspendLayout();
             this.tableLayoutPanel_IsVoltage.SuspendLayout();
             this.groupBox_CurrentActual.SuspendLayout();
@@ -626,7 +626,7 @@ namespace PN_Verification_GUI_v1._0
             // 
             // groupBox_CurrentMonitor
             // 
-            this.groupBox_CurrentMonitor.Controls.Add(this._CurrentMonitor);
+            this.groupBox_CurrentMonitor.Controls.Add(this.tableLayoutPanel_CurrentMonitor);
             this.groupBox_CurrentMonitor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox_CurrentMonitor.Location = new System.Drawing.Point(526, 296);
             this.groupBox_CurrentMonitor.Margin = new System.Windows.Forms.Padding(4);
@@ -638,23 +638,23 @@ namespace PN_Verification_GUI_v1._0
             this.groupBox_CurrentMonitor.TabStop = false;
             this.groupBox_CurrentMonitor.Text = "groupBox_CurrentMonitor";
             // 
-            // _CurrentMonitor
+            // tableLayoutPanel_CurrentMonitor
             // 
-            this._CurrentMonitor.ColumnCount = 2;
-            this._CurrentMonitor.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this._CurrentMonitor.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this._CurrentMonitor.Controls.Add(this.label_LowSide, 1, 1);
-            this._CurrentMonitor.Controls.Add(this.label_HighSide, 0, 1);
-            this._CurrentMonitor.Controls.Add(this.label_ShuntAverage, 1, 0);
-            this._CurrentMonitor.Controls.Add(this.label_ShuntPeak, 0, 0);
-            this._CurrentMonitor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._CurrentMonitor.Location = new System.Drawing.Point(4, 17);
-            this._CurrentMonitor.Name = "_CurrentMonitor";
-            this._CurrentMonitor.RowCount = 2;
-            this._CurrentMonitor.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this._CurrentMonitor.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this._CurrentMonitor.Size = new System.Drawing.Size(246, 117);
-            this._CurrentMonitor.TabIndex = 8;
+            this.tableLayoutPanel_CurrentMonitor.ColumnCount = 2;
+            this.tableLayoutPanel_CurrentMonitor.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel_CurrentMonitor.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel_CurrentMonitor.Controls.Add(this.label_LowSide, 1, 1);
+            this.tableLayoutPanel_CurrentMonitor.Controls.Add(this.label_HighSide, 0, 1);
+            this.tableLayoutPanel_CurrentMonitor.Controls.Add(this.label_ShuntAverage, 1, 0);
+            this.tableLayoutPanel_CurrentMonitor.Controls.Add(this.label_ShuntPeak, 0, 0);
+            this.tableLayoutPanel_CurrentMonitor.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel_CurrentMonitor.Location = new System.Drawing.Point(4, 17);
+            this.tableLayoutPanel_CurrentMonitor.Name = "tableLayoutPanel_CurrentMonitor";
+            this.tableLayoutPanel_CurrentMonitor.RowCount = 2;
+            this.tableLayoutPanel_CurrentMonitor.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel_CurrentMonitor.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel_CurrentMonitor.Size = new System.Drawing.Size(246, 117);
+            this.tableLayoutPanel_CurrentMonitor.TabIndex = 8;
             // 
             // label_ShuntAverage
             // 
@@ -929,7 +929,7 @@ namespace PN_Verification_GUI_v1._0
             this.tableLayoutPanel_SerialInterface.ResumeLayout(false);
             this.tableLayoutPanel_SerialInterface.PerformLayout();
             this.groupBox_CurrentMonitor.ResumeLayout(false);
-            this._CurrentMonitor.ResumeLayout(false);
+            this.tableLayoutPanel_CurrentMonitor.ResumeLayout(false);
             this.groupBox_IsVoltage.ResumeLayout(false);
             this.tableLayoutPanel_IsVoltage.ResumeLayout(false);
             this.tableLayoutPanel_IsVoltage.PerformLayout();

@@ -34,7 +34,7 @@ namespace PN_Verification_GUI_v1._0
         private System.Windows.Forms.Label label_IsVoltageMin;
         private System.Windows.Forms.TextBox textBox_IsVoltage;
         private ProgressBarColorEx progressBar_IsVoltage;
-        private System.Windows.Forms.TableLayoutPanel _CurrentMonitor;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_CurrentMonitor;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_CCUConfig;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_VDS_MON;
         private System.Windows.Forms.NumericUpDown numericUpDown_VDS_Value_low_side;
