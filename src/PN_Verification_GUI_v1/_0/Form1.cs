@@ -133,8 +133,8 @@ namespace PN_Verification_GUI_v1._0
             //Current Monitoring
             groupBox_CurrentActual.Text = "Actual Current";
             label_CurrentAverageActual.Text = "Rshunt Average current [A]";
-            label_CurrentAverageActualMin.Text = ((UInt16)0).ToString() + " A";
-            label_CurrentAverageActualMax.Text = ((UInt16)60).ToString() + " A";
+            label_CurrentAverageActualMin.Text = 0.ToString() + " A";
+            label_CurrentAverageActualMax.Text = 60.ToString() + " A";
             textBox_CurrentAverageActual.Text = "0,00";
             progressBar_CurrentAverageActual.Minimum = 0;
             // The bar works in mA, so 60 A = 60000.
@@ -143,8 +143,8 @@ namespace PN_Verification_GUI_v1._0
             //Voltage
             groupBox_IsVoltage.Text = "VBatt Voltage";
             label_IsVoltage.Text = "Is Voltage [V]";
-            label_IsVoltageMin.Text = ((UInt16)4).ToString() + " V";
-            label_IsVoltageMax.Text = ((UInt16)20).ToString() + " V";
+            label_IsVoltageMin.Text = 4.ToString() + " V";
+            label_IsVoltageMax.Text = 20.ToString() + " V";
             textBox_IsVoltage.Text = "0,00";
             // Range is in mV, the unit update_is_voltage_display passes in.
             progressBar_IsVoltage.Minimum = 4000; //4..20
@@ -156,14 +156,14 @@ namespace PN_Verification_GUI_v1._0
             label_ShuntPeak.Text = "";
             label_LowSide.Text = "VDS\nLow Side";
             label_HighSide.Text = "VDS\nHigh Side";
-            label_Dutycycle.Text = "Dutycycle (" + ((Byte)10).ToString() + " - " + ((Byte)100).ToString() + ") [%]";
+            label_Dutycycle.Text = "Dutycycle (" + 10.ToString() + " - " + 100.ToString() + ") [%]";
             numericUpDown_DutyCycle.Minimum = (Decimal)10.0;
             numericUpDown_DutyCycle.Maximum = (Decimal)100.0;
             trackBar_Dutycycle.SetRange(10, 100);
             trackBar_Dutycycle.SmallChange = 10;
             trackBar_Dutycycle.LargeChange = 20;
             numericUpDown_DutyCycle.BackColor = COLOR_VALUE_ACKNOWLEDGED;
-            label_PWMfrequency.Text = "PWM Freq. (" + ((Byte)5).ToString() + " - " + ((Byte)25).ToString() + ") [kHz]";
+            label_PWMfrequency.Text = "PWM Freq. (" + 5.ToString() + " - " + 25.ToString() + ") [kHz]";
             numericUpDown_PWMfrequency.Minimum = (Decimal)5.0;
             numericUpDown_PWMfrequency.Maximum = (Decimal)25.0;
             trackBar_PWMfrequency.SetRange(5, 25);
@@ -186,7 +186,7 @@ namespace PN_Verification_GUI_v1._0
             numericUpDown_VDS_Value_low_side.Minimum = (decimal)30.0;
             numericUpDown_VDS_Value_low_side.Maximum = (decimal)1200.0;
             numericUpDown_VDS_Value_low_side.BackColor = COLOR_VALUE_ACKNOWLEDGED;
-            label_CurrentAverageSetMax.Text = "Set max. Rshunt average\ncurrent (" + ((Byte)20).ToString() + " - " + ((Byte)60).ToString() + ") [A]";
+            label_CurrentAverageSetMax.Text = "Set max. Rshunt average\ncurrent (" + 20.ToString() + " - " + 60.ToString() + ") [A]";
             trackBar_CurrentAverageSetMax.SetRange(20, 60);
             trackBar_CurrentAverageSetMax.SmallChange = 1;
             trackBar_CurrentAverageSetMax.LargeChange = 5;
@@ -411,25 +411,25 @@ namespace PN_Verification_GUI_v1._0
             else if (command == 0xC2) //#define PN_CMD_RET_SYSTEM_SETTINGS    0xC2 
             {
                 // Big-endian 16-bit value: bytes 0x07, 0x6C give 1900.
-                GlobalVariables.pwm_get_dead_time_ns = (ushort)( ((ushort)data_bytes[0] << 8) & 0xFF00);
-                GlobalVariables.pwm_get_dead_time_ns += (ushort)( ((ushort)data_bytes[1]) & 0x00FF);
-                GlobalVariables.pwm_get_duty_cycle_percent = (byte)data_bytes[2];
-                GlobalVariables.pwm_get_frequency_khz = (byte)data_bytes[3];
-                GlobalVariables.current_get_maximum_average_a = (byte)data_bytes[4];
-                GlobalVariables.current_get_maximum_pwm_peak_a = (byte)data_bytes[5];
-                GlobalVariables.motor_on_off_actual_control = (byte)data_bytes[6];
-                GlobalVariables.motor_get_protection_status = (byte)data_bytes[7];
-                GlobalVariables.vds_get_compare_value_high_side = (byte)data_bytes[8];
-                GlobalVariables.vds_get_compare_value_low_side = (byte)data_bytes[9];
+                GlobalVariables.pwm_get_dead_time_ns = (ushort)( (data_bytes[0] << 8) & 0xFF00);
+                GlobalVariables.pwm_get_dead_time_ns += (ushort)( data_bytes[1] & 0x00FF);
+                GlobalVariables.pwm_get_duty_cycle_percent = data_bytes[2];
+                GlobalVariables.pwm_get_frequency_khz = data_bytes[3];
+                GlobalVariables.current_get_maximum_average_a = data_bytes[4];
+                GlobalVariables.current_get_maximum_pwm_peak_a = data_bytes[5];
+                GlobalVariables.motor_on_off_actual_control = data_bytes[6];
+                GlobalVariables.motor_get_protection_status = data_bytes[7];
+                GlobalVariables.vds_get_compare_value_high_side = data_bytes[8];
+                GlobalVariables.vds_get_compare_value_low_side = data_bytes[9];
                 update_all();
             }
             else if (command == 0xC3) //#define PN_CMD_RET_MOTOR_CUR_VOLTAGE    0xC3 
             {
-                GlobalVariables.voltage_vs_sense_0125v = (byte)data_bytes[0];
-                GlobalVariables.current_motor_average_025a = (byte)data_bytes[1];
+                GlobalVariables.voltage_vs_sense_0125v = data_bytes[0];
+                GlobalVariables.current_motor_average_025a = data_bytes[1];
                 // Byte 2 and bytes 4..9 of this packet are not read.
-                GlobalVariables.motor_curr_volt_actual_status = (byte)data_bytes[3];
-                GlobalVariables.motor_on_off_actual_control = (byte)data_bytes[10];
+                GlobalVariables.motor_curr_volt_actual_status = data_bytes[3];
+                GlobalVariables.motor_on_off_actual_control = data_bytes[10];
 
                 update_current_display();
                 update_is_voltage_display();
@@ -493,7 +493,7 @@ namespace PN_Verification_GUI_v1._0
         private void SendPacket(object sender, EventArgs e, byte command)
         {
             byte[] data_out = new byte[11];
-            byte[] packet = new byte[16];
+            byte[] packet;
 
             if (command == 0xB2)  //PN_CMD_SET_SYSTEM_SETTINGS (0xB2)
             {
@@ -619,7 +619,7 @@ namespace PN_Verification_GUI_v1._0
                 // Setting Value raises ValueChanged, whose handler paints the box orange.
                 // BackColor is assigned afterwards so that a value set from code ends acknowledged
                 // (or red). Swapping these lines would leave values reported by the board orange.
-                control.Value = (Decimal)val;
+                control.Value = val;
                 control.BackColor = COLOR_VALUE_ACKNOWLEDGED;
             }
         }
@@ -632,11 +632,9 @@ namespace PN_Verification_GUI_v1._0
             comboBox_COM_PORT.Items.Clear();
             comboBox_COM_PORT.ResetText();
 
-            String portName;
             foreach (string s in System.IO.Ports.SerialPort.GetPortNames())
             {
-                portName = s;
-                comboBox_COM_PORT.Items.Add(portName);
+                comboBox_COM_PORT.Items.Add(s);
                 availablePorts = true;
             }
             
@@ -720,12 +718,9 @@ namespace PN_Verification_GUI_v1._0
                 set_numericupdown_value(numericUpDown_PWMfrequency, GlobalVariables.pwm_get_frequency_khz);
                 set_trackbar_value(trackBar_CurrentAverageSetMax, GlobalVariables.current_get_maximum_average_a);
                 set_numericupdown_value(numericUpDown_CurrentAverageSetMax, GlobalVariables.current_get_maximum_average_a);
-                int val2;
                 // The compare value counts 30 mV steps, so 4 gives 120 mV.
-                val2 = GlobalVariables.vds_get_compare_value_high_side * 30; //*30mV
-                set_numericupdown_value(numericUpDown_VDS_Value_high_side, val2);
-                val2 = GlobalVariables.vds_get_compare_value_low_side * 30; //*30mV
-                set_numericupdown_value(numericUpDown_VDS_Value_low_side, val2);
+                set_numericupdown_value(numericUpDown_VDS_Value_high_side, GlobalVariables.vds_get_compare_value_high_side * 30); //*30mV
+                set_numericupdown_value(numericUpDown_VDS_Value_low_side, GlobalVariables.vds_get_compare_value_low_side * 30); //*30mV
 
 
                 // Protection status bits: 0x80 over-current, 0x40 VDS high side, 0x20 VDS low
